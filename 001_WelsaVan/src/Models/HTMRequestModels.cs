@@ -1,0 +1,14 @@
+namespace WelsaVan.Models
+{
+    public static class HTMRequestModels
+    {
+        public class HTMGreidsluThatttakaRequest : BasicSIRequestModels.SIExtendedRequest
+        {
+            /// <summary>
+            /// Inherits Sendandi, Kennitala and Dagsetning; IsoRecs stays null unless the caller
+            /// sets it.
+            /// </summary>
+            public ws.elbelia.htm.isoRec[] IsoRecs { get; set; }
+        }
+    }
+}
