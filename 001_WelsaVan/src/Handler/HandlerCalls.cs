@@ -127,7 +127,7 @@ namespace WelsaVan.Handler
         /// <summary>
         /// Returns only the message of the innermost exception; the outer messages are dropped.
         /// </summary>
-        public static string GetAllMessageInfo(Exception e)
+        public static string GetAllMessageInfo(this Exception e)
         {
             if (e.InnerException != null)
             {

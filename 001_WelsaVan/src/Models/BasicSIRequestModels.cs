@@ -2,7 +2,7 @@ using System;
 
 namespace WelsaVan.Models
 {
-    public static class BasicSIRequestModels
+    namespace BasicSIRequestModels
     {
         public class SIBasicRequest
         {
@@ -42,6 +42,80 @@ namespace WelsaVan.Models
             _wsLKS,
             _wsSFR,
             _wsMSH,
+        }
+
+        public enum Ralremex_LDK_CallType
+        {
+            _profun,
+            _saekjaskjal,
+            _upplystsamthykki,
+            _vistaskjal,
+        }
+
+        public enum Ralremex_LKSTR_CallType
+        {
+            _profun,
+        }
+
+        public enum Ralremex_SFR_CallType
+        {
+            _profun,
+            _stadasjuklings,
+            _vistaskjal,
+        }
+
+        public enum Ralremex_SFRTR_CallType
+        {
+            _profun,
+        }
+
+        public enum Ralremex_HJH_CallType
+        {
+            _profun,
+        }
+
+        public enum Ralremex_SJU_CallType
+        {
+            _profun,
+        }
+
+        public enum Ralremex_TLK_CallType
+        {
+            _profun,
+        }
+
+        public enum WS_GTK_CallType
+        {
+            _profun,
+            _greidslustada,
+        }
+
+        public enum WS_HTM_CallType
+        {
+            _profun,
+            _greidsluThatttaka,
+            _vistaSkjal,
+        }
+
+        public enum WS_LKS_CallType
+        {
+            _profun,
+        }
+
+        public enum WS_SFR_CallType
+        {
+            _profun,
+            _stadasjuklings,
+            _greidslustada,
+            _tryggingarskra,
+        }
+
+        public enum WS_MSH_CallType
+        {
+            _profun,
+            _stadaeinstaklings,
+            _skraduraheilsugaeslu,
+            _heilsugaeslur,
         }
     }
 }

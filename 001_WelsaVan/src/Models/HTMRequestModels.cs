@@ -1,6 +1,6 @@
 namespace WelsaVan.Models
 {
-    public static class HTMRequestModels
+    namespace HTMRequestModels
     {
         public class HTMGreidsluThatttakaRequest : BasicSIRequestModels.SIExtendedRequest
         {

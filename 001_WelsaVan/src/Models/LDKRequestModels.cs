@@ -1,6 +1,6 @@
 namespace WelsaVan.Models
 {
-    public static class LDKRequestModels
+    namespace LDKRequestModels
     {
         public class LDKProfunRequest : BasicSIRequestModels.SIBasicRequest
         {

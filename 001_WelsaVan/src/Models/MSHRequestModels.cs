@@ -1,6 +1,6 @@
 namespace WelsaVan.Models
 {
-    public static class MSHRequestModels
+    namespace MSHRequestModels
     {
         /// <summary>
         /// Declares its own Kennitala because the base request carries only Sendandi.

@@ -731,4 +731,380 @@ namespace WelsaVan.ws.elbelia.msh {
             }
         }
     }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="StoduListiType", Namespace="http://schemas.datacontract.org/2004/07/Interfaces")]
+    public struct StoduListiType : System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int radnumer_siField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string heilsugaeslaField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string[] stodurField;
+        
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int radnumer_si {
+            get {
+                return this.radnumer_siField;
+            }
+            set {
+                if ((this.radnumer_siField.Equals(value) != true)) {
+                    this.radnumer_siField = value;
+                    this.RaisePropertyChanged("radnumer_si");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string heilsugaesla {
+            get {
+                return this.heilsugaeslaField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.heilsugaeslaField, value) != true)) {
+                    this.heilsugaeslaField = value;
+                    this.RaisePropertyChanged("heilsugaesla");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string[] stodur {
+            get {
+                return this.stodurField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.stodurField, value) != true)) {
+                    this.stodurField = value;
+                    this.RaisePropertyChanged("stodur");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        private void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="HeilsugaeslurType", Namespace="http://schemas.datacontract.org/2004/07/Interfaces")]
+    public struct HeilsugaeslurType : System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int radnumer_siField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string[] heilsugaeslurField;
+        
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int radnumer_si {
+            get {
+                return this.radnumer_siField;
+            }
+            set {
+                if ((this.radnumer_siField.Equals(value) != true)) {
+                    this.radnumer_siField = value;
+                    this.RaisePropertyChanged("radnumer_si");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string[] heilsugaeslur {
+            get {
+                return this.heilsugaeslurField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.heilsugaeslurField, value) != true)) {
+                    this.heilsugaeslurField = value;
+                    this.RaisePropertyChanged("heilsugaeslur");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        private void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SkraduraheilsugaesluType", Namespace="http://schemas.datacontract.org/2004/07/Interfaces")]
+    public struct SkraduraheilsugaesluType : System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int radnumer_siField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string kennitalaField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string heilsugaeslaField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int skradurField;
+        
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int radnumer_si {
+            get {
+                return this.radnumer_siField;
+            }
+            set {
+                if ((this.radnumer_siField.Equals(value) != true)) {
+                    this.radnumer_siField = value;
+                    this.RaisePropertyChanged("radnumer_si");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string kennitala {
+            get {
+                return this.kennitalaField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.kennitalaField, value) != true)) {
+                    this.kennitalaField = value;
+                    this.RaisePropertyChanged("kennitala");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string heilsugaesla {
+            get {
+                return this.heilsugaeslaField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.heilsugaeslaField, value) != true)) {
+                    this.heilsugaeslaField = value;
+                    this.RaisePropertyChanged("heilsugaesla");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int skradur {
+            get {
+                return this.skradurField;
+            }
+            set {
+                if ((this.skradurField.Equals(value) != true)) {
+                    this.skradurField = value;
+                    this.RaisePropertyChanged("skradur");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        private void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="hreyfingarRec", Namespace="http://schemas.datacontract.org/2004/07/Interfaces")]
+    public struct hreyfingarRec : System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int radnumer_siField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string kennitalaField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string heilsugaeslaField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string hreyfingField;
+        
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int radnumer_si {
+            get {
+                return this.radnumer_siField;
+            }
+            set {
+                if ((this.radnumer_siField.Equals(value) != true)) {
+                    this.radnumer_siField = value;
+                    this.RaisePropertyChanged("radnumer_si");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string kennitala {
+            get {
+                return this.kennitalaField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.kennitalaField, value) != true)) {
+                    this.kennitalaField = value;
+                    this.RaisePropertyChanged("kennitala");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string heilsugaesla {
+            get {
+                return this.heilsugaeslaField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.heilsugaeslaField, value) != true)) {
+                    this.heilsugaeslaField = value;
+                    this.RaisePropertyChanged("heilsugaesla");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string hreyfing {
+            get {
+                return this.hreyfingField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.hreyfingField, value) != true)) {
+                    this.hreyfingField = value;
+                    this.RaisePropertyChanged("hreyfing");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        private void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class MshClient : System.ServiceModel.ClientBase<IMsh>, IMsh {
+        
+        public MshClient() {
+        }
+        
+        public MshClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public MshClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public MshClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public MshClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public ProfunType profun(string sendandi) {
+            return base.Channel.profun(sendandi);
+        }
+        
+        public StadaEinstaklingsType stadaeinstaklings(string sendandi, string kennitala) {
+            return base.Channel.stadaeinstaklings(sendandi, kennitala);
+        }
+        
+        public SagaEinstaklingsType sagaeinstaklings(string sendandi, string kennitala, System.DateTime dagsetningfra, System.DateTime dagsetningtil) {
+            return base.Channel.sagaeinstaklings(sendandi, kennitala, dagsetningfra, dagsetningtil);
+        }
+        
+        public FlutningurType flutningur(string sendandi, string kennitala, string heilsugaesla, System.DateTime beidnidags) {
+            return base.Channel.flutningur(sendandi, kennitala, heilsugaesla, beidnidags);
+        }
+        
+        public HreyfingalistiType hreyfingalisti(string sendandi, string heilsugaesla, System.DateTime dagsetningfra, System.DateTime dagsetningtil) {
+            return base.Channel.hreyfingalisti(sendandi, heilsugaesla, dagsetningfra, dagsetningtil);
+        }
+        
+        public StoduListiType stodulisti(string sendandi, string heilsugaesla) {
+            return base.Channel.stodulisti(sendandi, heilsugaesla);
+        }
+        
+        public HeilsugaeslurType heilsugaeslur(string sendandi) {
+            return base.Channel.heilsugaeslur(sendandi);
+        }
+        
+        public SkraduraheilsugaesluType skraduraheilsugaeslu(string sendandi, string kennitala, string audkenniheilsugaesla) {
+            return base.Channel.skraduraheilsugaeslu(sendandi, kennitala, audkenniheilsugaesla);
+        }
+    }
 }
