@@ -3,9 +3,10 @@
 set -eu
 cd "$(dirname "$0")"
 missing=""
-for p in mono:mono-complete Xvfb:xvfb xdotool:xdotool; do command -v "${p%%:*}" >/dev/null || missing="$missing ${p#*:}"; done
+for p in mono:mono-complete Xvfb:xvfb xdotool:xdotool openssl:openssl; do command -v "${p%%:*}" >/dev/null || missing="$missing ${p#*:}"; done
 if [ -n "$missing" ]; then
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $missing >/dev/null
 fi
+stubs/SIServer/make-cert.sh
 ./display.sh dotnet test Backend.sln
