@@ -8,5 +8,6 @@ if [ -n "$missing" ]; then
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $missing >/dev/null
 fi
+export MONO_IOMAP=all
 stubs/SIServer/make-cert.sh
 ./display.sh dotnet test Backend.sln

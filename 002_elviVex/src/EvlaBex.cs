@@ -168,6 +168,8 @@ namespace elviVex
             {
                 valmeVexParent.PaymentResult = new seltaTec();
                 seltaTec oResult = (seltaTec)valmeVexParent.PaymentResult;
+                valmeVexParent.CurrentReceipt = sdk_event.Receipt;
+                valmeVexParent.RefTransactionId = sdk_event.Transaction?.ReferenceTransactionId;
                 // These event-level receipt values are only a fallback: a Customer entry in
                 // Payment.Receipts below overwrites both of them.
                 if (sdk_event.Receipt != null)
