@@ -9,4 +9,7 @@ if [ ! -f localhost.pfx ]; then
   openssl pkcs12 -export -in localhost.pem -inkey localhost.key -out localhost.pfx -passout pass: \
     -keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1 >/dev/null
 fi
+# cert-sync keeps a BTLS store entry whose file name (the subject hash) it already has, so an older certificate for
+# localhost would stay there in place of this one: drop it first.
+rm -f "$HOME/.config/.mono/new-certs/Trust/$(openssl x509 -subject_hash -noout -in localhost.pem).0"
 cert-sync --user localhost.pem >/dev/null
