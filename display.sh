@@ -1,7 +1,9 @@
 #!/usr/bin/env bash
 # Runs a command with an X display (Xvfb) and a loop that presses OK (Return) on each dialog it shows,
 # as a user would; stops both afterwards. WelsaVan's Dispose and finalizers show a MessageBox.
-d=:$((90 + RANDOM % 400))
+n=90
+while [ -e /tmp/.X$n-lock ]; do n=$((n + 1)); done
+d=:$n
 Xvfb "$d" -screen 0 1024x768x24 -nolisten tcp >/dev/null 2>&1 &
 xvfb=$!
 sleep 1
