@@ -3,11 +3,11 @@
 set -eu
 cd "$(dirname "$0")"
 missing=""
-for p in mono:mono-complete Xvfb:xvfb xdotool:xdotool openssl:openssl; do command -v "${p%%:*}" >/dev/null || missing="$missing ${p#*:}"; done
+for p in mono:mono-complete openssl:openssl; do command -v "${p%%:*}" >/dev/null || missing="$missing ${p#*:}"; done
 if [ -n "$missing" ]; then
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $missing >/dev/null
 fi
 export MONO_IOMAP=all
 stubs/SIServer/make-cert.sh
-./display.sh dotnet test Backend.sln
+dotnet test Backend.sln

@@ -1,3 +1,6 @@
+using System.IO;
+using System.Runtime.Serialization;
+using System.Xml;
 using Newtonsoft.Json;
 using WelsaVan.Handler;
 using WelsaVan.Models.WrapperModels;
@@ -44,6 +47,28 @@ namespace Backend.Tests
             Assert.Equal("gtk", gtk.ServiceName);
             Assert.False(gtk.ConnectionSuccessful);
             Assert.StartsWith("gtk: Initialization failed - ", gtk.ErrorMessage);
+        }
+
+        [Fact]
+        public void DisposingAnOpenedService_ShowsNoDialog()
+        {
+            HandlerCalls.InitServices(Request("https://localhost:1/", new ServiceRequest { ServiceType = 6, ServiceName = "tlk" }));
+            Assert.True(WelsaVan.Services.RalremexTLKService.Instance.ConnectionSuccessful);
+
+            WelsaVan.Services.RalremexTLKService.Instance.Dispose();
+
+            Assert.False(WelsaVan.Services.RalremexTLKService.Instance.ConnectionSuccessful);
+        }
+
+        [Fact]
+        public void MshPersonStatus_ReadsTheClinicWebLink()
+        {
+            string xml = "<StadaEinstaklingsType xmlns=\"http://schemas.datacontract.org/2004/07/Interfaces\">"
+                + "<vefslodheilsugaeslu>https://heilsugaesla.is/hlidar</vefslodheilsugaeslu></StadaEinstaklingsType>";
+            var status = (WelsaVan.ws.elbelia.msh.StadaEinstaklingsType)new DataContractSerializer(typeof(WelsaVan.ws.elbelia.msh.StadaEinstaklingsType))
+                .ReadObject(XmlReader.Create(new StringReader(xml)));
+
+            Assert.Equal("https://heilsugaesla.is/hlidar", status.vefslodheilsugaeslu);
         }
 
         [Fact]

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using WelsaVan.Models.WrapperModels;
 using WelsaVan.Services;
 using WelsaVan.Models.BasicSIRequestModels;
-using System.Windows.Forms;
+using System.Diagnostics;
 
 namespace WelsaVan.Handler
 {
@@ -147,8 +147,8 @@ namespace WelsaVan.Handler
         /// </summary>
         private void Dispose(bool disposing)
         {
-            // Shows a modal dialog on every dispose, including from the finaliser thread.
-            MessageBox.Show(String.Format("Disposing Handler: {0}",disposing));
+            // Writes a debug trace on every dispose, including from the finaliser thread.
+            Debug.WriteLine(String.Format("Disposing Handler: {0}",disposing));
             if (!disposedValue)
             {
                 if (disposing)

@@ -4,7 +4,7 @@ using System.Text;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using WelsaVan.Models.WrapperModels;
-using System.Windows.Forms;
+using System.Diagnostics;
 
 namespace WelsaVan.Services
 {
@@ -58,8 +58,8 @@ namespace WelsaVan.Services
         /// <param name="disposing">disposing flag</param>
         protected virtual void Dispose(bool disposing)
         {
-            // Shows a modal dialog on every dispose, including from the finaliser.
-            MessageBox.Show(String.Format("Disposing BaseService: {0}", disposing));
+            // Writes a debug trace on every dispose, including from the finaliser.
+            Debug.WriteLine(String.Format("Disposing BaseService: {0}", disposing));
             if (_disposed) { return; }
             if (disposing)
             {
@@ -117,9 +117,7 @@ namespace WelsaVan.Services
             msgBinding.ReaderQuotas.MaxBytesPerRead = 4096;
             msgBinding.ReaderQuotas.MaxNameTableCharCount = 65536;
             msgBinding.ReliableSession.Ordered = true;//force ordered messages
-            // TimeSpan is immutable and Add returns a new value, so this line leaves
-            // InactivityTimeout unchanged.
-            msgBinding.ReliableSession.InactivityTimeout.Add(new TimeSpan(0, 0, settings.InactivityTimeout));
+            msgBinding.ReliableSession.InactivityTimeout = new TimeSpan(0, 0, settings.InactivityTimeout);
             // Reliable sessions are turned off, so the Ordered setting above has no effect.
             msgBinding.ReliableSession.Enabled = false; 
 

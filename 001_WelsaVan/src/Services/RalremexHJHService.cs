@@ -6,7 +6,7 @@ using WelsaVan.Handler;
 using WelsaVan.ralremex.elbelia.hjh;
 using Newtonsoft.Json;
 using System.ServiceModel;
-using System.Windows.Forms;
+using System.Diagnostics;
 
 namespace WelsaVan.Services
 {
@@ -126,10 +126,9 @@ namespace WelsaVan.Services
                 }
                 catch
                 {
-                    // If Close throws, the client is aborted and the close error propagates,
-                    // replacing any return value.
+                    // If Close throws, the client is aborted and the results are still
+                    // returned.
                     HJHClient.Abort();
-                    throw;
                 }
             }
 
@@ -137,15 +136,18 @@ namespace WelsaVan.Services
         }
         protected override void Dispose(bool disposing)
         {
-            MessageBox.Show(String.Format("Disposing RalremexHJHService: {0}", disposing));
+            Debug.WriteLine(String.Format("Disposing RalremexHJHService: {0}", disposing));
             if (disposed) { return; }
             //Call the Close method to gracefully close the service instance which allows pending
             //operations to complete whereas the Abort method immediately closes the service instance.
             if (disposing)
             {
-                // Throws if the client was never created; Close on a client already closed does
-                // nothing.
-                HJHClient.Close();
+                // A faulted client is aborted, since Close would throw; a client that was never
+                // created is skipped, and Close on a client already closed does nothing.
+                if (HJHClient?.State == CommunicationState.Faulted)
+                    HJHClient.Abort();
+                else
+                    HJHClient?.Close();
             }
             HJHClient = null;
             // Set flag

@@ -8,7 +8,7 @@ using System.ServiceModel;
 using WelsaVan.Models.BasicSIRequestModels;
 using WelsaVan.Models.LDKRequestModels;
 using System.IO;
-using System.Windows.Forms;
+using System.Diagnostics;
 
 namespace WelsaVan.Services
 {
@@ -156,10 +156,9 @@ namespace WelsaVan.Services
                 }
                 catch
                 {
-                    // Abort frees the channel after a failed Close; the Close exception is then
-                    // rethrown.
+                    // Abort frees the channel after a failed Close; the results or the batch
+                    // error still reach the caller.
                     LDKClient.Abort();
-                    throw;
                 }
             }
 
@@ -168,15 +167,17 @@ namespace WelsaVan.Services
 
         protected override void Dispose(bool disposing)
         {
-            MessageBox.Show(String.Format("Disposing RalremexLDKService: {0}", disposing));
+            Debug.WriteLine(String.Format("Disposing RalremexLDKService: {0}", disposing));
             if (_disposed) { return; }
             //Call the Close method to gracefully close the service instance which allows pending
             //operations to complete whereas the Abort method immediately closes the service instance.
             if (disposing)
             {
-                // Skips Close on a client that is already closed; a client that was never created
-                // throws here.
-                if(LDKClient.State != CommunicationState.Closed)
+                // Skips Close on a client that is already closed or was never created; a faulted
+                // client is aborted, since Close would throw.
+                if(LDKClient?.State == CommunicationState.Faulted)
+                    LDKClient.Abort();
+                else if(LDKClient != null && LDKClient.State != CommunicationState.Closed)
                     LDKClient.Close();
             }
             LDKClient = null;

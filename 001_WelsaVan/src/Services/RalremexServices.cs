@@ -5,7 +5,7 @@ using System.ServiceModel;
 using Newtonsoft.Json;
 
 using WelsaVan.Handler;
-using System.Windows.Forms;
+using System.Diagnostics;
 
 using WelsaVan.Models.BasicSIRequestModels;
 using WelsaVan.Models.WrapperModels;
@@ -154,7 +154,7 @@ namespace WelsaVan.Services
             finally
             {
                 // If Close throws, for example because the channel is faulted, Abort releases the
-                // channel. The rethrow then replaces any exception already leaving the try block.
+                // channel, and the results or the batch error still reach the caller.
                 try
                 {
                     // No matter what happens we always close the connection
@@ -163,7 +163,6 @@ namespace WelsaVan.Services
                 catch
                 {
                     LKSTRClient.Abort();
-                    throw;
                 }
             }
 
@@ -184,9 +183,9 @@ namespace WelsaVan.Services
         // other objects. Only unmanaged resources can be disposed.
         protected override void Dispose(bool disposing)
         {
-            // The message box is shown on every call, including repeated calls and calls from the
+            // The debug trace is written on every call, including repeated calls and calls from the
             // finalizer thread.
-            MessageBox.Show(string.Format("Disposing RalremexLKSTRService: {0}", disposing));
+            Debug.WriteLine(string.Format("Disposing RalremexLKSTRService: {0}", disposing));
             // Check to see if Dispose has already been called.
             if (!this.disposed)
             {
@@ -196,7 +195,10 @@ namespace WelsaVan.Services
                 {
                     // The client is only closed on the disposing path. On the finalizer path the
                     // client object must not be touched.
-                    this.LKSTRClient.Close();
+                    if (this.LKSTRClient?.State == CommunicationState.Faulted)
+                        this.LKSTRClient.Abort();
+                    else
+                        this.LKSTRClient?.Close();
                 }
  
                 // The client reference is cleared on both paths. InitService must run again before
@@ -337,7 +339,7 @@ namespace WelsaVan.Services
             }
             finally
             {
-                // Close failures fall back to Abort and are then rethrown.
+                // Close failures fall back to Abort.
                 try
                 {
                     // No matter what happens we always close the connection
@@ -346,7 +348,6 @@ namespace WelsaVan.Services
                 catch
                 {
                     SFRTRClient.Abort();
-                    throw;
                 }
             }
 
@@ -364,7 +365,7 @@ namespace WelsaVan.Services
         // other objects. Only unmanaged resources can be disposed.
         protected override void Dispose(bool disposing)
         {
-            MessageBox.Show(string.Format("Disposing RalremexSFRTRService: {0}", disposing));
+            Debug.WriteLine(string.Format("Disposing RalremexSFRTRService: {0}", disposing));
             // Check to see if Dispose has already been called.
             if (!this.disposed)
             {
@@ -374,7 +375,10 @@ namespace WelsaVan.Services
                 {
                     // The client is closed only when called from user code, not from the
                     // finalizer.
-                    this.SFRTRClient.Close();
+                    if (this.SFRTRClient?.State == CommunicationState.Faulted)
+                        this.SFRTRClient.Abort();
+                    else
+                        this.SFRTRClient?.Close();
                 }
  
                 SFRTRClient = null;
@@ -507,7 +511,7 @@ namespace WelsaVan.Services
             }
             finally
             {
-                // Close failures fall back to Abort and are then rethrown.
+                // Close failures fall back to Abort.
                 try
                 {
                     // No matter what happens we always close the connection
@@ -516,7 +520,6 @@ namespace WelsaVan.Services
                 catch
                 {
                     SJUClient.Abort();
-                    throw;
                 }
             }
 
@@ -534,7 +537,7 @@ namespace WelsaVan.Services
         // other objects. Only unmanaged resources can be disposed.
         protected override void Dispose(bool disposing)
         {
-            MessageBox.Show(string.Format("Disposing RalremexSJUService: {0}", disposing));
+            Debug.WriteLine(string.Format("Disposing RalremexSJUService: {0}", disposing));
             // Check to see if Dispose has already been called.
             if (!this.disposed)
             {
@@ -543,7 +546,10 @@ namespace WelsaVan.Services
                 if (disposing)
                 {
                     // The client is closed only on the disposing path.
-                    this.SJUClient.Close();
+                    if (this.SJUClient?.State == CommunicationState.Faulted)
+                        this.SJUClient.Abort();
+                    else
+                        this.SJUClient?.Close();
                 }
  
                 SJUClient = null;
@@ -676,7 +682,7 @@ namespace WelsaVan.Services
             }
             finally
             {
-                // Close failures fall back to Abort and are then rethrow.
+                // Close failures fall back to Abort.
                 try
                 {
                     // No matter what happens we always close the connection
@@ -685,7 +691,6 @@ namespace WelsaVan.Services
                 catch
                 {
                     TLKClient.Abort();
-                    throw;
                 }
             }
 
@@ -703,7 +708,7 @@ namespace WelsaVan.Services
         // other objects. Only unmanaged resources can be disposed.
         protected override void Dispose(bool disposing)
         {
-            MessageBox.Show(string.Format("Disposing RalremexTLKService: {0}", disposing));
+            Debug.WriteLine(string.Format("Disposing RalremexTLKService: {0}", disposing));
             // Check to see if Dispose has already been called.
             if (!this.disposed)
             {
@@ -712,7 +717,10 @@ namespace WelsaVan.Services
                 if (disposing)
                 {
                     // The client is closed only on the disposing path.
-                    this.TLKClient.Close();
+                    if (this.TLKClient?.State == CommunicationState.Faulted)
+                        this.TLKClient.Abort();
+                    else
+                        this.TLKClient?.Close();
                 }
  
                 TLKClient = null;

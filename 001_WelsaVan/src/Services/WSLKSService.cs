@@ -124,7 +124,7 @@ namespace WelsaVan.Services
             finally
             {
                 // Close can throw on a faulted channel. Abort then releases the channel, and the
-                // close exception is rethrown.
+                // results or the batch error still reach the caller.
                 try
                 {
                     LKSClient.Close();
@@ -132,14 +132,13 @@ namespace WelsaVan.Services
                 catch (Exception)
                 {
                     LKSClient.Abort();
-                    throw;
                 }
             }
         }
 
         protected override void Dispose(bool disposing)
         {
-            System.Windows.Forms.MessageBox.Show($"Disposing WSLKSService: {disposing}");
+            System.Diagnostics.Debug.WriteLine($"Disposing WSLKSService: {disposing}");
             if (this.disposed)
                 return;
 
@@ -147,7 +146,10 @@ namespace WelsaVan.Services
             // other managed objects.
             if (disposing)
             {
-                LKSClient.Close();
+                if (LKSClient?.State == CommunicationState.Faulted)
+                    LKSClient.Abort();
+                else
+                    LKSClient?.Close();
             }
 
             LKSClient = null;

@@ -11,8 +11,8 @@ using WelsaVan.Models.MSHRequestModels;
 namespace WelsaVan.Services
 {
     /// <summary>
-    /// Lazily created single instance shared by all callers. The client is closed in the finally
-    /// blocks of MakeServiceCalls, so InitService must run again before the next batch.
+    /// Lazily created single instance shared by all callers. The client is closed in the outer finally
+    /// block of MakeServiceCalls, so InitService must run again before the next batch.
     /// </summary>
     public sealed class WSMSHService : WSBaseService
     {
@@ -126,9 +126,8 @@ namespace WelsaVan.Services
                         }
                         finally
                         {
-                            // This closes the client after each call. If the close leaves the
-                            // channel faulted, it is aborted so its resources are released.
-                            MSHClient.Close();
+                            // If a call leaves the channel faulted, it is aborted so its resources
+                            // are released; the client is closed once, after the batch.
                             if (MSHClient.State == CommunicationState.Faulted)
                                 MSHClient.Abort();
                         }
@@ -147,7 +146,7 @@ namespace WelsaVan.Services
             finally
             {
                 // Close can throw on a faulted channel. Abort then releases the channel, and the
-                // close exception is rethrown.
+                // results or the batch error still reach the caller.
                 try
                 {
                     MSHClient.Close();
@@ -155,7 +154,6 @@ namespace WelsaVan.Services
                 catch (Exception)
                 {
                     MSHClient.Abort();
-                    throw;
                 }
             }
             return res;
@@ -163,7 +161,7 @@ namespace WelsaVan.Services
 
         protected override void Dispose(bool disposing)
         {
-            System.Windows.Forms.MessageBox.Show($"Disposing WSMSHService: {disposing}");
+            System.Diagnostics.Debug.WriteLine($"Disposing WSMSHService: {disposing}");
             if (this.disposed)
                 return;
 
@@ -171,7 +169,10 @@ namespace WelsaVan.Services
             // other managed objects.
             if (disposing)
             {
-                MSHClient.Close();
+                if (MSHClient?.State == CommunicationState.Faulted)
+                    MSHClient.Abort();
+                else
+                    MSHClient?.Close();
             }
 
             MSHClient = null;

@@ -137,7 +137,7 @@ namespace WelsaVan.Services
             finally
             {
                 // Close can throw on a faulted channel. Abort then releases the channel, and the
-                // close exception is rethrown.
+                // results or the batch error still reach the caller.
                 try
                 {
                     SFRClient.Close();
@@ -145,7 +145,6 @@ namespace WelsaVan.Services
                 catch (Exception)
                 {
                     SFRClient.Abort();
-                    throw;
                 }
             }
             return res;
@@ -153,7 +152,7 @@ namespace WelsaVan.Services
 
         protected override void Dispose(bool disposing)
         {
-            System.Windows.Forms.MessageBox.Show($"Disposing WSSFRService: {disposing}");
+            System.Diagnostics.Debug.WriteLine($"Disposing WSSFRService: {disposing}");
             if (this.disposed)
                 return;
 
@@ -161,7 +160,10 @@ namespace WelsaVan.Services
             // other managed objects.
             if (disposing)
             {
-                SFRClient.Close();
+                if (SFRClient?.State == CommunicationState.Faulted)
+                    SFRClient.Abort();
+                else
+                    SFRClient?.Close();
             }
 
             SFRClient = null;

@@ -5,7 +5,7 @@ using System.ServiceModel;
 using Newtonsoft.Json;
 
 using WelsaVan.Handler;
-using System.Windows.Forms;
+using System.Diagnostics;
 
 using WelsaVan.Models.BasicSIRequestModels;
 using WelsaVan.Models.HTMRequestModels;
@@ -134,8 +134,8 @@ namespace WelsaVan.Services
             }
             finally
             {
-                // If Close throws, Abort releases the channel. The rethrow replaces any exception
-                // already leaving the try block.
+                // If Close throws, Abort releases the channel, and the results or the batch error
+                // still reach the caller.
                 try
                 {
                     // No matter what happens we always close the connection
@@ -144,7 +144,6 @@ namespace WelsaVan.Services
                 catch
                 {
                     GTKClient.Abort();
-                    throw;
                 }
             }
 
@@ -162,7 +161,7 @@ namespace WelsaVan.Services
         // other objects. Only unmanaged resources can be disposed.
         protected override void Dispose(bool disposing)
         {
-            MessageBox.Show(string.Format("Disposing WSGTKService: {0}", disposing));
+            Debug.WriteLine(string.Format("Disposing WSGTKService: {0}", disposing));
             // Check to see if Dispose has already been called.
             if (!this.disposed)
             {
@@ -172,7 +171,10 @@ namespace WelsaVan.Services
                 {
                     // The client is closed only on the disposing path. The finalizer path only
                     // clears the reference.
-                    this.GTKClient.Close();
+                    if (this.GTKClient?.State == CommunicationState.Faulted)
+                        this.GTKClient.Abort();
+                    else
+                        this.GTKClient?.Close();
                 }
  
                 GTKClient = null;
@@ -317,7 +319,7 @@ namespace WelsaVan.Services
             }
             finally
             {
-                // Close failures fall back to Abort and are then rethrown.
+                // Close failures fall back to Abort.
                 try
                 {
                     // No matter what happens we always close the connection
@@ -326,7 +328,6 @@ namespace WelsaVan.Services
                 catch
                 {
                     SFRClient.Abort();
-                    throw;
                 }
             }
 
@@ -344,7 +345,7 @@ namespace WelsaVan.Services
         // other objects. Only unmanaged resources can be disposed.
         protected override void Dispose(bool disposing)
         {
-            MessageBox.Show(string.Format("Disposing RalremexSFRService: {0}", disposing));
+            Debug.WriteLine(string.Format("Disposing RalremexSFRService: {0}", disposing));
             // Check to see if Dispose has already been called.
             if (!this.disposed)
             {
@@ -353,7 +354,10 @@ namespace WelsaVan.Services
                 if (disposing)
                 {
                     // The client is closed only on the disposing path.
-                    this.SFRClient.Close();
+                    if (this.SFRClient?.State == CommunicationState.Faulted)
+                        this.SFRClient.Abort();
+                    else
+                        this.SFRClient?.Close();
                 }
  
                 SFRClient = null;
@@ -496,8 +500,8 @@ namespace WelsaVan.Services
             }
             finally
             {
-                // If Close throws, Abort releases the channel. The rethrow replaces any pending
-                // exception.
+                // If Close throws, Abort releases the channel, and the results or the batch error
+                // still reach the caller.
                 try
                 {
                     // No matter what happens we always close the connection
@@ -506,7 +510,6 @@ namespace WelsaVan.Services
                 catch
                 {
                     HTMClient.Abort();
-                    throw;
                 }
             }
 
@@ -524,7 +527,7 @@ namespace WelsaVan.Services
         // other objects. Only unmanaged resources can be disposed.
         protected override void Dispose(bool disposing)
         {
-            MessageBox.Show(string.Format("Disposing WSHTMService: {0}", disposing));
+            Debug.WriteLine(string.Format("Disposing WSHTMService: {0}", disposing));
             // Check to see if Dispose has already been called.
             if (!this.disposed)
             {
@@ -533,7 +536,10 @@ namespace WelsaVan.Services
                 if (disposing)
                 {
                     // The client is closed only on the disposing path.
-                    this.HTMClient.Close();
+                    if (this.HTMClient?.State == CommunicationState.Faulted)
+                        this.HTMClient.Abort();
+                    else
+                        this.HTMClient?.Close();
                 }
  
                 HTMClient = null;

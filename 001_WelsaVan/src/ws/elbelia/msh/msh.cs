@@ -79,7 +79,7 @@ namespace WelsaVan.ws.elbelia.msh {
         private string skyringsjukratryggdurField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int vefslodheilsugaesluField;
+        private string vefslodheilsugaesluField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int yngrien5viknaField;
@@ -201,12 +201,12 @@ namespace WelsaVan.ws.elbelia.msh {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int vefslodheilsugaeslu {
+        public string vefslodheilsugaeslu {
             get {
                 return this.vefslodheilsugaesluField;
             }
             set {
-                if ((this.vefslodheilsugaesluField.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.vefslodheilsugaesluField, value) != true)) {
                     this.vefslodheilsugaesluField = value;
                     this.RaisePropertyChanged("vefslodheilsugaeslu");
                 }
