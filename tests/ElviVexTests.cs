@@ -73,6 +73,7 @@ namespace Backend.Tests
             Assert.True(vex.GetLastTransactionQuery());
             Assert.True(vex.FoundPayment());
             Assert.Equal(vex.GetPaymentResult().GetPaymentId(), vex.GetQueryPaymentResult().GetPaymentId());
+            Assert.Equal(vex.GetPaymentResult().GetReceiptCustText(), vex.GetQueryPaymentResult().GetReceiptCustText());
         }
 
         [Fact]
@@ -104,7 +105,7 @@ namespace Backend.Tests
             Assert.Equal(0, vex.Abort());
             Assert.True(vex.EndSession());
 
-            Assert.True(vex.EndSession());
+            Assert.False(vex.EndSession());
             Assert.Equal(0, vex.GetEventMsgCount());
             Assert.Equal(1, vex.GetTransactionState());
 

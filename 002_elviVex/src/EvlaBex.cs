@@ -177,9 +177,9 @@ namespace elviVex
                     oResult.ReceiptCustomerHtml = sdk_event.Receipt.AsHtml;
                     oResult.ReceiptCustomerText = sdk_event.Receipt.AsPlainText;
                 }
-                // Payment is read here before the null check further down, so a completed event
-                // with a null Payment throws at this point and its status message is never queued.
-                foreach (KeyValuePair<ReceiptType, Receipt> entry in sdk_event.Payment.Receipts)
+                // A completed event with no Payment or no receipts leaves the receipt fields as
+                // they are.
+                foreach (KeyValuePair<ReceiptType, Receipt> entry in sdk_event.Payment?.Receipts ?? Enumerable.Empty<KeyValuePair<ReceiptType, Receipt>>())
                 {
                     switch (entry.Key)
                     {
@@ -409,12 +409,12 @@ namespace elviVex
                         oResult.TimeStamp = oPayment.Timestamp;
                         oResult.LocalPaymentId = oPayment.LocalPaymentId;
 
-                        // The last receipt in the collection is stored as the customer receipt,
-                        // whatever its receipt type is.
-                        if (oPayment.Receipts != null && oPayment.Receipts.Count > 0)
+                        // Only a Customer receipt fills the customer receipt fields; merchant and
+                        // document receipts are not stored here.
+                        if (oPayment.Receipts != null && oPayment.Receipts.ContainsKey(ReceiptType.Customer))
                         {
-                            oResult.ReceiptCustomerHtml = oPayment.Receipts.LastOrDefault().Value.AsHtml;
-                            oResult.ReceiptCustomerText = oPayment.Receipts.LastOrDefault().Value.AsPlainText;
+                            oResult.ReceiptCustomerHtml = oPayment.Receipts[ReceiptType.Customer].AsHtml;
+                            oResult.ReceiptCustomerText = oPayment.Receipts[ReceiptType.Customer].AsPlainText;
                         }
                     }
                 }

@@ -244,12 +244,10 @@ namespace elviVex
             {
                 VerifonePaymentSdk.TransactionManager.Abort();
                 result = VerifonePaymentSdk.TransactionManager.EndSession();
-                // PaymentResult is kept on this path, unlike the success path through
-                // ResetForSession.
-                this.LastEventMsgList.Clear();
+                this.ResetForSession();
                 PSDKStatusMessage = "TransactionManager state: " + 
                     VerifonePaymentSdk.TransactionManager.State.ToString();
-                return true;
+                return result;
             }
             else
             {
@@ -263,11 +261,11 @@ namespace elviVex
 
 
         /// <summary>
-        /// Clear is called on LastEventMsgList directly, so this throws if no event was ever added.
+        /// A list that no event has created yet is left as it is.
         /// </summary>
         public void ResetForSession()
         {
-            this.LastEventMsgList.Clear();
+            this.LastEventMsgList?.Clear();
             PaymentResult = null;
         }
        
