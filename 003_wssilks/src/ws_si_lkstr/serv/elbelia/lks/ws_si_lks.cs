@@ -439,10 +439,10 @@ namespace ws_si_lks {
             System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
 
             myBinding = new WSHttpBinding();
-            myBinding.CloseTimeout.Add(new TimeSpan(00, 00, 05));
-            myBinding.OpenTimeout.Add(new TimeSpan(00, 00, 05));
-            myBinding.ReceiveTimeout.Add(new TimeSpan(00, 00, 05));
-            myBinding.SendTimeout.Add(new TimeSpan(00, 00, 05));
+            myBinding.CloseTimeout = new TimeSpan(00, 00, 05);
+            myBinding.OpenTimeout = new TimeSpan(00, 00, 05);
+            myBinding.ReceiveTimeout = new TimeSpan(00, 00, 05);
+            myBinding.SendTimeout = new TimeSpan(00, 00, 05);
             myBinding.BypassProxyOnLocal = false;
             myBinding.TransactionFlow = false;
             myBinding.HostNameComparisonMode = HostNameComparisonMode.StrongWildcard;
@@ -460,7 +460,7 @@ namespace ws_si_lks {
             myBinding.ReaderQuotas.MaxNameTableCharCount = 16384 * 4;
 
             myBinding.ReliableSession.Ordered = true;
-            myBinding.ReliableSession.InactivityTimeout.Add(new TimeSpan(00, 00, 05));
+            myBinding.ReliableSession.InactivityTimeout = new TimeSpan(00, 00, 05);
             myBinding.ReliableSession.Enabled = false;
             myBinding.Security.Mode = SecurityMode.TransportWithMessageCredential;
             myBinding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
@@ -620,6 +620,8 @@ namespace ws_si_lks {
                     } finally {
                         if (client.State == CommunicationState.Opened) {
                             client.Close();
+                        } else if (client.State == CommunicationState.Faulted) {
+                            client.Abort();
                         }
                     }
                 } else {
@@ -673,6 +675,8 @@ namespace ws_si_lks {
             } finally {
                 if (client.State == CommunicationState.Opened) {
                     client.Close();
+                } else if (client.State == CommunicationState.Faulted) {
+                    client.Abort();
                 }
             }
         }
@@ -699,6 +703,8 @@ namespace ws_si_lks {
             } finally {
                 if (client.State == CommunicationState.Opened) {
                     client.Close();
+                } else if (client.State == CommunicationState.Faulted) {
+                    client.Abort();
                 }
             }
         }
@@ -736,6 +742,8 @@ namespace ws_si_lks {
             } finally {
                 if (client.State == CommunicationState.Opened) {
                     client.Close();
+                } else if (client.State == CommunicationState.Faulted) {
+                    client.Abort();
                 }
             }
         }
@@ -762,6 +770,8 @@ namespace ws_si_lks {
             finally {
                 if (client.State == CommunicationState.Opened) {
                     client.Close();
+                } else if (client.State == CommunicationState.Faulted) {
+                    client.Abort();
                 }
             }
         }
@@ -788,6 +798,8 @@ namespace ws_si_lks {
             finally {
                 if (client.State == CommunicationState.Opened) {
                     client.Close();
+                } else if (client.State == CommunicationState.Faulted) {
+                    client.Abort();
                 }
             }
         }
