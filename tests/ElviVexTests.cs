@@ -97,6 +97,7 @@ namespace Backend.Tests
         {
             IvalmeVex vex = NewVex();
             Assert.True(vex.InitializePSDK("localhost:9001"));
+            Assert.False(vex.EndSession());
             Assert.False(vex.AddMerchandise(100));
             Assert.Equal("No session is open", vex.GetStatusMessage());
             Assert.True(vex.SetCashierPass("1234"));

@@ -236,7 +236,7 @@ namespace elviVex
         public bool EndSession()
         {
             PSDKStatusMessage = "Ending session for invoice id: " + 
-                VerifonePaymentSdk.TransactionManager.Transaction.InvoiceId;
+                VerifonePaymentSdk.TransactionManager.Transaction?.InvoiceId;
             bool result = VerifonePaymentSdk.TransactionManager.EndSession();
 
             // If the return is false, abort transactions and end the session
