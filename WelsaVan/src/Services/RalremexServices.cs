@@ -86,7 +86,7 @@ namespace WelsaVan.Services
         public override List<ServiceCallResult> MakeServiceCalls(List<ServiceCall> Calls)
         {
             List<ServiceCallResult> Results = new List<ServiceCallResult>();
-            // Step 3: Make service calls
+            // Make service calls
             try
             {
                 // Unlike the SFR and GTK wrappers, a client that is not open is not treated as an
@@ -288,7 +288,7 @@ namespace WelsaVan.Services
         public override List<ServiceCallResult> MakeServiceCalls(List<ServiceCall> Calls)
         {
             List<ServiceCallResult> Results = new List<ServiceCallResult>();
-            // Step 3: Make service calls
+            // Make service calls
             try
             {
                 if (SFRTRClient.State == System.ServiceModel.CommunicationState.Opened)
@@ -462,7 +462,7 @@ namespace WelsaVan.Services
         public override List<ServiceCallResult> MakeServiceCalls(List<ServiceCall> Calls)
         {
             List<ServiceCallResult> Results = new List<ServiceCallResult>();
-            // Step 3: Make service calls
+            // Make service calls
             try
             {
                 if (SJUClient.State == System.ServiceModel.CommunicationState.Opened)
@@ -633,7 +633,7 @@ namespace WelsaVan.Services
         public override List<ServiceCallResult> MakeServiceCalls(List<ServiceCall> Calls)
         {
             List<ServiceCallResult> Results = new List<ServiceCallResult>();
-            // Step 3: Make service calls
+            // Make service calls
             try
             {
                 if (TLKClient.State == System.ServiceModel.CommunicationState.Opened)

@@ -77,7 +77,7 @@ namespace WelsaVan.Services
         public override List<ServiceCallResult> MakeServiceCalls(List<ServiceCall> Calls)
         {
             List<ServiceCallResult> Results = new List<ServiceCallResult>();
-            // Step 3: Make service calls
+            // Make service calls
             try
             {
                 if (GTKClient.State == System.ServiceModel.CommunicationState.Opened)
@@ -257,7 +257,7 @@ namespace WelsaVan.Services
         public override List<ServiceCallResult> MakeServiceCalls(List<ServiceCall> Calls)
         {
             List<ServiceCallResult> Results = new List<ServiceCallResult>();
-            // Step 3: Make service calls
+            // Make service calls
             try
             {
                 if (SFRClient.State == System.ServiceModel.CommunicationState.Opened)
@@ -436,7 +436,7 @@ namespace WelsaVan.Services
         public override List<ServiceCallResult> MakeServiceCalls(List<ServiceCall> Calls)
         {
             List<ServiceCallResult> Results = new List<ServiceCallResult>();
-            // Step 3: Make service calls
+            // Make service calls
             try
             {
                 // Open succeeds only from the Created state. From any other state it throws, and
