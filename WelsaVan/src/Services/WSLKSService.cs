@@ -93,8 +93,8 @@ namespace WelsaVan.Services
                             switch ((WS_LKS_CallType)call.CallType)
                             {
                                 case WS_LKS_CallType._profun:
-                                    SIBasicRequest _req1 = JsonConvert.DeserializeObject<SIBasicRequest>(call.Request);
-                                    r.Result = JsonConvert.SerializeObject(LKSClient.profun(_req1.Sendandi));
+                                    SIBasicRequest profunRequest = JsonConvert.DeserializeObject<SIBasicRequest>(call.Request);
+                                    r.Result = JsonConvert.SerializeObject(LKSClient.profun(profunRequest.Sendandi));
                                     break;
                                 default:
                                     r.Result = null;

@@ -94,23 +94,23 @@ namespace WelsaVan.Services
                             switch ((WS_MSH_CallType)call.CallType)
                             {
                                 case WS_MSH_CallType._profun:
-                                    SIBasicRequest _req1 = JsonConvert.DeserializeObject<SIBasicRequest>(call.Request);
-                                    r.Result = JsonConvert.SerializeObject(MSHClient.profun(_req1.Sendandi));
+                                    SIBasicRequest profunRequest = JsonConvert.DeserializeObject<SIBasicRequest>(call.Request);
+                                    r.Result = JsonConvert.SerializeObject(MSHClient.profun(profunRequest.Sendandi));
                                     break;
                                 // The request JSON must carry Sendandi and Kennitala.
                                 case WS_MSH_CallType._stadaeinstaklings:
-                                    SIExtendedRequest _req2 = JsonConvert.DeserializeObject<SIExtendedRequest>(call.Request);
-                                    r.Result = JsonConvert.SerializeObject(MSHClient.stadaeinstaklings(_req2.Sendandi, _req2.Kennitala));
+                                    SIExtendedRequest stadaEinstaklingsRequest = JsonConvert.DeserializeObject<SIExtendedRequest>(call.Request);
+                                    r.Result = JsonConvert.SerializeObject(MSHClient.stadaeinstaklings(stadaEinstaklingsRequest.Sendandi, stadaEinstaklingsRequest.Kennitala));
                                     break;
                                 // The request JSON must also carry AudkenniHeilsugaeslu, which is
                                 // passed to the service as its third argument.
                                 case WS_MSH_CallType._skraduraheilsugaeslu:
-                                    MSHSkradurAHeilsugaesluRequest _req3 = JsonConvert.DeserializeObject<MSHSkradurAHeilsugaesluRequest>(call.Request);
-                                    r.Result = JsonConvert.SerializeObject(MSHClient.skraduraheilsugaeslu(_req3.Sendandi, _req3.Kennitala, _req3.AudkenniHeilsugaeslu));
+                                    MSHSkradurAHeilsugaesluRequest skraduraheilsugaesluRequest = JsonConvert.DeserializeObject<MSHSkradurAHeilsugaesluRequest>(call.Request);
+                                    r.Result = JsonConvert.SerializeObject(MSHClient.skraduraheilsugaeslu(skraduraheilsugaesluRequest.Sendandi, skraduraheilsugaesluRequest.Kennitala, skraduraheilsugaesluRequest.AudkenniHeilsugaeslu));
                                     break;
                                 case WS_MSH_CallType._heilsugaeslur:
-                                    SIBasicRequest _req4 = JsonConvert.DeserializeObject<SIBasicRequest>(call.Request);
-                                    r.Result = JsonConvert.SerializeObject(MSHClient.heilsugaeslur(_req4.Sendandi));
+                                    SIBasicRequest heilsugaeslurRequest = JsonConvert.DeserializeObject<SIBasicRequest>(call.Request);
+                                    r.Result = JsonConvert.SerializeObject(MSHClient.heilsugaeslur(heilsugaeslurRequest.Sendandi));
                                     break;
                                 default:
                                     r.Result = null;

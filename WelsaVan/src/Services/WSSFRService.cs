@@ -93,24 +93,24 @@ namespace WelsaVan.Services
                             switch ((WS_SFR_CallType)call.CallType)
                             {
                                 case WS_SFR_CallType._profun:
-                                    SIBasicRequest _req1 = JsonConvert.DeserializeObject<SIBasicRequest>(call.Request);
-                                    r.Result = JsonConvert.SerializeObject(SFRClient.profun(_req1.Sendandi));
+                                    SIBasicRequest profunRequest = JsonConvert.DeserializeObject<SIBasicRequest>(call.Request);
+                                    r.Result = JsonConvert.SerializeObject(SFRClient.profun(profunRequest.Sendandi));
                                     break;
                                 case WS_SFR_CallType._stadasjuklings:
                                     // The request JSON must carry Sendandi, Kennitala and
                                     // Dagsetning. The date is passed to the service unchanged.
-                                    SIExtendedRequest _req2 = JsonConvert.DeserializeObject<SIExtendedRequest>(call.Request);
-                                    r.Result = JsonConvert.SerializeObject(SFRClient.stadasjuklings(_req2.Sendandi, _req2.Kennitala, _req2.Dagsetning));
+                                    SIExtendedRequest stadaSjuklingsRequest = JsonConvert.DeserializeObject<SIExtendedRequest>(call.Request);
+                                    r.Result = JsonConvert.SerializeObject(SFRClient.stadasjuklings(stadaSjuklingsRequest.Sendandi, stadaSjuklingsRequest.Kennitala, stadaSjuklingsRequest.Dagsetning));
                                     break;
                                 case WS_SFR_CallType._greidslustada:
-                                    SIExtendedRequest _req3 = JsonConvert.DeserializeObject<SIExtendedRequest>(call.Request);
-                                    r.Result = JsonConvert.SerializeObject(SFRClient.greidslustada(_req3.Sendandi, _req3.Kennitala, _req3.Dagsetning));
+                                    SIExtendedRequest greidslustadaRequest = JsonConvert.DeserializeObject<SIExtendedRequest>(call.Request);
+                                    r.Result = JsonConvert.SerializeObject(SFRClient.greidslustada(greidslustadaRequest.Sendandi, greidslustadaRequest.Kennitala, greidslustadaRequest.Dagsetning));
                                     break;
                                 case WS_SFR_CallType._tryggingarskra:
-                                    SIBasicRequest _req4 = JsonConvert.DeserializeObject<SIBasicRequest>(call.Request);
+                                    SIBasicRequest tryggingarskraRequest = JsonConvert.DeserializeObject<SIBasicRequest>(call.Request);
                                     // The register file comes back as a byte array, which Json.NET
                                     // writes as a base64 string in the result.
-                                    r.Result = JsonConvert.SerializeObject(SFRClient.tryggingaskra(_req4.Sendandi));
+                                    r.Result = JsonConvert.SerializeObject(SFRClient.tryggingaskra(tryggingarskraRequest.Sendandi));
                                     break;
                                 default:
                                     r.Result = null;
