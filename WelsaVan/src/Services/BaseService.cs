@@ -97,7 +97,7 @@ namespace WelsaVan.Services
         public override void InitService(ServiceSettings settings)
         {
             // A new binding is built on every init, so settings changed between calls take effect.
-            myBinding = new WSHttpBinding(SecurityMode.TransportWithMessageCredential)
+            WSHttpBinding msgBinding = new WSHttpBinding(SecurityMode.TransportWithMessageCredential)
             {
                 BypassProxyOnLocal = false, //dont bypass
                 TransactionFlow = true, //got to be enabled on both ends
@@ -110,7 +110,6 @@ namespace WelsaVan.Services
                 AllowCookies = false
             };
 
-            WSHttpBinding msgBinding = (WSHttpBinding)myBinding;
             msgBinding.ReaderQuotas.MaxDepth = 32;
             msgBinding.ReaderQuotas.MaxStringContentLength = 65536;
             msgBinding.ReaderQuotas.MaxArrayLength = 65536;
