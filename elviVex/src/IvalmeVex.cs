@@ -5,7 +5,7 @@ namespace elviVex
 { 
     //
     // IvalmeVex
-    //    This is the wrapped Verifone ObreTra
+    //    This is the wrapped Verifone PaymentSdk
     //    Exposed as a COM interface
     //
     [Guid("8FEB4280-CF21-40A5-8065-CD0B1A38CAD7")]
@@ -24,7 +24,7 @@ namespace elviVex
         bool EndSession();
         bool AddMerchandise(int amountTotal);        
         bool FinalizeBasket();
-        bool PaymentTransaction(string SelbeNor);
+        bool PaymentTransaction(string LocalPaymentId);
         bool RefundTransaction();
         bool VoidTransaction(string AppSpecificData);        
         string GetTransactionId();

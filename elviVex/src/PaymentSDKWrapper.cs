@@ -5,7 +5,7 @@ namespace elviVex
 {
     //
     // PaymentSDKWrapper
-    //   Entry point handing out the wrapped obreTra
+    //   Entry point handing out the wrapped PaymentSdk
     //
 
     public class PaymentSDKWrapper

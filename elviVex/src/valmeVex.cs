@@ -15,7 +15,7 @@ namespace elviVex
         /// The SDK listener created by InitializePSDK; a new one replaces it on each call, and it
         /// is handed this instance.
         /// </summary>
-        public EvlaBex evlaBex;
+        public PsdkListener psdkListener;
         public VerifoneSdk.PaymentSdk VerifonePaymentSdk;
         public string PSDKStatusMessage;
         // Variables to store transaction results
@@ -89,11 +89,11 @@ namespace elviVex
         /// Creates the list lazily, so GetEventMsgCount can report 0 before any event has been
         /// received.
         /// </summary>
-        public void AddToEventMsgList(ImelbeZo dalviLor)
+        public void AddToEventMsgList(ImelbeZo eventMsg)
         {
             if (LastEventMsgList == null)
                 LastEventMsgList = new List<ImelbeZo>();
-            LastEventMsgList.Add(dalviLor);
+            LastEventMsgList.Add(eventMsg);
         }
       
         //      PSDK Specific Functions
@@ -102,7 +102,7 @@ namespace elviVex
         {
             // The listener has to exist before InitializeFromValues, because it is passed in as
             // the callback target.
-            evlaBex = new EvlaBex(this);
+            psdkListener = new PsdkListener(this);
             string peDeviceAddress = deviceAddress;
             // Only TCP/IP connections are set up here; deviceAddress must be an address the
             // terminal accepts over that transport.
@@ -125,7 +125,7 @@ namespace elviVex
                 // Initialize is asynchronous, wait for the listener method
                 // "OnInitializationCompleted" to be called before proceeding.
                 // Initializes with the specified listener and configuration values
-                VerifonePaymentSdk.InitializeFromValues(evlaBex, parameters);
+                VerifonePaymentSdk.InitializeFromValues(psdkListener, parameters);
 
                 // This only records that initialization was requested, not that the terminal is
                 // connected.
@@ -324,11 +324,11 @@ namespace elviVex
         }
 
 
-        public bool PaymentTransaction(string SelbeNor)
+        public bool PaymentTransaction(string LocalPaymentId)
         {
             Payment payment = Payment.Create();
 
-            payment.LocalPaymentId = SelbeNor;
+            payment.LocalPaymentId = LocalPaymentId;
             
             // Need the amounts of the transaction
             payment.RequestedAmounts = this.VerifonePaymentSdk.TransactionManager.BasketManager.CurrentAmountTotals;

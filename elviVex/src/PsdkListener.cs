@@ -10,7 +10,7 @@ namespace elviVex
     /// message. Only print, basket-adjusted and user-input requests are answered, and payment
     /// completion and transaction queries also fill in a result object.
     /// </summary>
-    public class EvlaBex : VerifoneSdk.CommerceListener2
+    public class PsdkListener : VerifoneSdk.CommerceListener2
     {
         /// <summary>
         /// All output goes through this parent, so it must be non-null before the SDK raises any
@@ -18,7 +18,7 @@ namespace elviVex
         /// </summary>
         private valmeVex valmeVexParent = null;       
 
-        public EvlaBex(valmeVex valmeVexParent)
+        public PsdkListener(valmeVex valmeVexParent)
         {
             this.valmeVexParent = valmeVexParent;            
         }
