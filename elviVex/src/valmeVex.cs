@@ -42,7 +42,7 @@ namespace elviVex
             {
                 TransactionQuery lQuery = TransactionQuery.Create();
                 lQuery.IsQueryingLastTransaction = true;
-                Status lStatus = VerifonePaymentSdk.TransactionManager.ReportManager.QueryTransactions(lQuery);
+                VerifonePaymentSdk.TransactionManager.ReportManager.QueryTransactions(lQuery);
                 return true;
             }
             catch (Exception e)
@@ -103,14 +103,12 @@ namespace elviVex
             // The listener has to exist before InitializeFromValues, because it is passed in as
             // the callback target.
             psdkListener = new PsdkListener(this);
-            string peDeviceAddress = deviceAddress;
             // Only TCP/IP connections are set up here; deviceAddress must be an address the
             // terminal accepts over that transport.
-            string peDeviceConnectionType = "tcpip";
             Dictionary<string, string> parameters = new Dictionary<string, string>
 	        {
-		        {"DEVICE_ADDRESS_KEY", peDeviceAddress},
-		        {"DEVICE_CONNECTION_TYPE_KEY", peDeviceConnectionType},
+		        {"DEVICE_ADDRESS_KEY", deviceAddress},
+		        {"DEVICE_CONNECTION_TYPE_KEY", "tcpip"},
                 {"NETWORK_CONFIGURATION_KEY", PsdkInitializationConstants.NETWORK_CONFIGURATION_STATIC_VALUE}
 	        };
 
@@ -288,18 +286,18 @@ namespace elviVex
             {
                 amountTotals = AmountTotals.Create(true);
                 amountTotals.SetWithAmounts(merchandise.ExtendedPrice, merchandise.Tax, newDecimal ,
-                    new VerifoneSdk.Decimal(0L) , new VerifoneSdk.Decimal(0L) , new VerifoneSdk.Decimal(0L) , new VerifoneSdk.Decimal((long)amountTotal));
+                    new VerifoneSdk.Decimal(0L) , new VerifoneSdk.Decimal(0L) , new VerifoneSdk.Decimal(0L) , new VerifoneSdk.Decimal(amountTotal));
             }
             else
             {
                 amountTotals.AddAmounts(merchandise.ExtendedPrice, merchandise.Tax, newDecimal ,
-                    new VerifoneSdk.Decimal(0L) , new VerifoneSdk.Decimal(0L) , new VerifoneSdk.Decimal(0L) , new VerifoneSdk.Decimal((long)amountTotal));
+                    new VerifoneSdk.Decimal(0L) , new VerifoneSdk.Decimal(0L) , new VerifoneSdk.Decimal(0L) , new VerifoneSdk.Decimal(amountTotal));
             }
 
             List<Merchandise> merchandiseItems = new List<Merchandise> { merchandise };
             try
             {
-                BasketEvent e = VerifonePaymentSdk.TransactionManager.BasketManager.AddMerchandise(merchandiseItems, amountTotals);
+                VerifonePaymentSdk.TransactionManager.BasketManager.AddMerchandise(merchandiseItems, amountTotals);
                 
                 return true;
             }
