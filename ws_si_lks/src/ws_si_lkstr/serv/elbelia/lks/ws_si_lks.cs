@@ -473,41 +473,41 @@ namespace ws_si_lks {
         }
 
         private Test ConvertToTest(ws_si_lkstr.serv.elbelia.lks.ProfunType profun) {
-            Test serialNr = new Test();
-            serialNr.serialNr = profun.radnumer_si;
-            return serialNr;
+            Test test = new Test();
+            test.serialNr = profun.radnumer_si;
+            return test;
         }
 
-        private PaymentOutput ConvertToPaymentOutput(ws_si_lkstr.serv.elbelia.lks.GreidsluThatttakaType greidsluSpike) {
+        private PaymentOutput ConvertToPaymentOutput(ws_si_lkstr.serv.elbelia.lks.GreidsluThatttakaType paymentParticipation) {
             PaymentOutput po = new PaymentOutput();
-            po.serialSI = greidsluSpike.radnumer_si;
-            po.validToEndOf = greidsluSpike.gildirtil;
-            po.name = greidsluSpike.nafn;
-            po.insured = greidsluSpike.sjukratryggdur;
-            po.notInsuredInfo = greidsluSpike.skyringsjukratryggdur;
-            po.status = greidsluSpike.stada;
-            if (greidsluSpike.timabilupphafdags.HasValue)
-                po.startOfPeriod = greidsluSpike.timabilupphafdags.Value;
-            if (greidsluSpike.timabilgreitt.HasValue)
-                po.periodPayed = greidsluSpike.timabilgreitt.Value;
-            if (greidsluSpike.threp.HasValue)
-                po.level = greidsluSpike.threp.Value;
-            if (greidsluSpike.hlutfall.HasValue)
-                po.percent =  Convert.ToDouble(greidsluSpike.hlutfall.Value);
-            po.totalAmount = greidsluSpike.heildarsoluverd;
-            po.totalParticipationAmount = greidsluSpike.heildargreidsluthatttokuverd;
-            po.totalExcessAmount = greidsluSpike.heildarumframverd;
-            po.totalSIAmount = greidsluSpike.heildarhlutursi;
-            po.totalCustomerAmount = greidsluSpike.heildarhlutureinst;
-            po.totalCustomerCalculatedAmount = greidsluSpike.heildarreiknhlutureinst;
+            po.serialSI = paymentParticipation.radnumer_si;
+            po.validToEndOf = paymentParticipation.gildirtil;
+            po.name = paymentParticipation.nafn;
+            po.insured = paymentParticipation.sjukratryggdur;
+            po.notInsuredInfo = paymentParticipation.skyringsjukratryggdur;
+            po.status = paymentParticipation.stada;
+            if (paymentParticipation.timabilupphafdags.HasValue)
+                po.startOfPeriod = paymentParticipation.timabilupphafdags.Value;
+            if (paymentParticipation.timabilgreitt.HasValue)
+                po.periodPayed = paymentParticipation.timabilgreitt.Value;
+            if (paymentParticipation.threp.HasValue)
+                po.level = paymentParticipation.threp.Value;
+            if (paymentParticipation.hlutfall.HasValue)
+                po.percent =  Convert.ToDouble(paymentParticipation.hlutfall.Value);
+            po.totalAmount = paymentParticipation.heildarsoluverd;
+            po.totalParticipationAmount = paymentParticipation.heildargreidsluthatttokuverd;
+            po.totalExcessAmount = paymentParticipation.heildarumframverd;
+            po.totalSIAmount = paymentParticipation.heildarhlutursi;
+            po.totalCustomerAmount = paymentParticipation.heildarhlutureinst;
+            po.totalCustomerCalculatedAmount = paymentParticipation.heildarreiknhlutureinst;
 
-            if (greidsluSpike.greidsluthatttaka != null) {
-                if (greidsluSpike.greidsluthatttaka.Length > 0) {
+            if (paymentParticipation.greidsluthatttaka != null) {
+                if (paymentParticipation.greidsluthatttaka.Length > 0) {
                     if (po.medicinesOut == null)
-                        po.medicinesOut = new MedicineOutput[greidsluSpike.greidsluthatttaka.Length];
-                    for (int i = 0; i < greidsluSpike.greidsluthatttaka.Length; i++) {
+                        po.medicinesOut = new MedicineOutput[paymentParticipation.greidsluthatttaka.Length];
+                    for (int i = 0; i < paymentParticipation.greidsluthatttaka.Length; i++) {
                         MedicineOutput mo = new MedicineOutput();
-                        greidsluthatttakaRec mOut = greidsluSpike.greidsluthatttaka[i];
+                        greidsluthatttakaRec mOut = paymentParticipation.greidsluthatttaka[i];
                         if (mOut.linunumer.HasValue)
                             mo.lineNr = mOut.linunumer.Value;
                         mo.nordicCoding = mOut.norrvnr;
@@ -533,21 +533,21 @@ namespace ws_si_lks {
             return po;
         }
 
-        private CustomerOutput ConvertToCustomerStatus(ws_si_lkstr.serv.elbelia.lks.StadaEinstType statusSpike) {
+        private CustomerOutput ConvertToCustomerStatus(ws_si_lkstr.serv.elbelia.lks.StadaEinstType customerStatus) {
             CustomerOutput co = new CustomerOutput();
-            co.serialNr = statusSpike.radnumer_si;
-            co.insured = statusSpike.sjukratryggdur;
-            co.notInsuredInfo = statusSpike.skyringsjukratryggdur;
-            co.status = statusSpike.stada;
-            co.status2 = statusSpike.stada2;
-            if (statusSpike.timabilupphafdags.HasValue)
-                co.startOfPeriod = statusSpike.timabilupphafdags.Value;
-            if (statusSpike.timabilgreitt.HasValue)
-                co.periodPayed = statusSpike.timabilgreitt.Value;
-            if (statusSpike.threp.HasValue)
-                co.level = statusSpike.threp.Value;
-            if (statusSpike.hlutfall.HasValue)
-                co.percent = Convert.ToDouble(statusSpike.hlutfall.Value);
+            co.serialNr = customerStatus.radnumer_si;
+            co.insured = customerStatus.sjukratryggdur;
+            co.notInsuredInfo = customerStatus.skyringsjukratryggdur;
+            co.status = customerStatus.stada;
+            co.status2 = customerStatus.stada2;
+            if (customerStatus.timabilupphafdags.HasValue)
+                co.startOfPeriod = customerStatus.timabilupphafdags.Value;
+            if (customerStatus.timabilgreitt.HasValue)
+                co.periodPayed = customerStatus.timabilgreitt.Value;
+            if (customerStatus.threp.HasValue)
+                co.level = customerStatus.threp.Value;
+            if (customerStatus.hlutfall.HasValue)
+                co.percent = Convert.ToDouble(customerStatus.hlutfall.Value);
             return co;
         }
 
@@ -607,8 +607,8 @@ namespace ws_si_lks {
             TestReply reply = new TestReply();
             EndpointAddress ea = new EndpointAddress(address);
             try {
-                string tc = ConnectionError(ea.Uri.Host);
-                if (tc == "") {
+                string connectionError = ConnectionError(ea.Uri.Host);
+                if (connectionError == "") {
                     ws_si_lkstr.serv.elbelia.lks.LksClient client = new ws_si_lkstr.serv.elbelia.lks.LksClient(myBinding, ea);
                     try {
                         client.ChannelFactory.Credentials.UserName.UserName = username;
@@ -625,7 +625,7 @@ namespace ws_si_lks {
                         }
                     }
                 } else {
-                    reply.ErrorMessage = tc;
+                    reply.ErrorMessage = connectionError;
                     reply.success = 0;
                 }
             } catch (Exception exp) {
@@ -648,16 +648,16 @@ namespace ws_si_lks {
                         lyfIn = new lyfRec[pi.medicinesIn.Length];
                         for (int i = 0; i < pi.medicinesIn.Length; i++) {
                             MedicineInput mi = pi.medicinesIn[i];
-                            lyfRec lyfSpikeIn = new lyfRec();
-                            lyfSpikeIn.linunumer = mi.lineNr;
-                            lyfSpikeIn.norrvnr = mi.nordicCoding;
-                            lyfSpikeIn.laeknanumer = mi.doctorNr;
-                            lyfSpikeIn.dags_lyfsedils = mi.prescriptionDate;
-                            lyfSpikeIn.lyfsedill_radnumer = mi.prescriptionSerialNr;
-                            lyfSpikeIn.abending = mi.tip;
-                            lyfSpikeIn.soluverd = mi.amount;
-                            lyfSpikeIn.magn = Convert.ToDecimal(mi.quantity);
-                            lyfIn[i] = lyfSpikeIn;
+                            lyfRec lyf = new lyfRec();
+                            lyf.linunumer = mi.lineNr;
+                            lyf.norrvnr = mi.nordicCoding;
+                            lyf.laeknanumer = mi.doctorNr;
+                            lyf.dags_lyfsedils = mi.prescriptionDate;
+                            lyf.lyfsedill_radnumer = mi.prescriptionSerialNr;
+                            lyf.abending = mi.tip;
+                            lyf.soluverd = mi.amount;
+                            lyf.magn = Convert.ToDecimal(mi.quantity);
+                            lyfIn[i] = lyf;
                         }
                     }
                 }
